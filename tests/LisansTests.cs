@@ -46,6 +46,6 @@ public class LisansTests : ProgramTesti
         Diyalogda(() => Menu(ana, "Program Bilgisi", "Hakkında").PerformClick(), "frm_hakkinda", diyalog =>
             yazilar = new[] { Kontrol<Label>(diyalog, "label1").Text, Kontrol<Label>(diyalog, "label2").Text, Kontrol<Label>(diyalog, "label3").Text });
 
-        Assert.Equal(new[] { "Ön Muhasebe Start", "Sürüm: " + Application.ProductVersion, "Lisans: Etkinleştirilmemiş" }, yazilar);
+        Assert.Equal(new[] { "Ön Muhasebe Start", "Sürüm: " + typeof(frm_anamenu).Assembly.GetName().Version.ToString(3), "Lisans: Etkinleştirilmemiş" }, yazilar);
     }
 }
