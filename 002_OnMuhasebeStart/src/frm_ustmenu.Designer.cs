@@ -58,6 +58,7 @@ namespace OnMuhasebeStart
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
             this.ClientSize = new System.Drawing.Size(1280, 40);
             this.ControlBox = false;
+            this.Dock = System.Windows.Forms.DockStyle.Top;
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
