@@ -73,4 +73,23 @@ public class AnaMenuTests : ProgramTesti
             Directory.Delete(klasor, true);
         }
     }
+
+    [Fact]
+    public void ExitQuestion_NoKeepsTheProgramUpAndAsksAgain_MenuYesEndsItWithOneQuestion()
+    {
+        frm_anamenu ana = Baslat();
+        ToolStripMenuItem kapat = Menu(ana, "Program Bilgisi", "Programı Kapat");
+
+        Yanit = DialogResult.No;
+        kapat.PerformClick();
+        Assert.Single(Mesajlar);
+        ana.Close();
+        Assert.Equal(2, Mesajlar.Count);
+        Assert.Contains(ana, AcikFormlar());
+
+        Yanit = DialogResult.Yes;
+        kapat.PerformClick();
+        Assert.Equal(3, Mesajlar.Count);
+        Assert.Empty(AcikFormlar());
+    }
 }

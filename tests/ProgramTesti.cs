@@ -13,12 +13,13 @@ using Xunit;
 /// <summary>
 /// Starts the program as Program.Main does, on a fresh copy of the shipped data file, and
 /// closes every window after the test. MessageBox.Show is a modal form on Mono: while a test
-/// runs, each one is closed and its text kept in Mesajlar.
+/// runs, each one is closed, or answered with the button Yanit names, and its text kept in Mesajlar.
 /// </summary>
 public abstract class ProgramTesti : IDisposable
 {
     protected static readonly string VeriDosyasi = Path.Combine(Application.StartupPath, "DATA", "hesaplar.mdb");
     protected readonly List<string> Mesajlar = new List<string>();
+    protected DialogResult Yanit = DialogResult.None;
     readonly Timer kapatici = new Timer { Interval = 50 };
 
     protected ProgramTesti()
@@ -29,7 +30,10 @@ public abstract class ProgramTesti : IDisposable
             foreach (Form f in AcikFormlar().Where(f => f.GetType().Name == "MessageBoxForm"))
             {
                 Mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                f.Close();
+                if (Yanit == DialogResult.None)
+                    f.Close();
+                else
+                    f.Controls.OfType<Button>().Single(b => b.Text == Yanit.ToString()).PerformClick();
             }
         };
         kapatici.Start();
@@ -103,5 +107,7 @@ public abstract class ProgramTesti : IDisposable
         kapatici.Stop();
         foreach (Form f in AcikFormlar())
             f.Dispose();
+        // Application.Exit posts a quit message: take it, or the next modal loop ends at once.
+        Application.DoEvents();
     }
 }
