@@ -4,7 +4,8 @@ namespace FastReport {
 	
 	/// <summary>
 	/// TypeLibType 4160 is the flag combination FDispatchable | FDual, so every interface here is
-	/// reached through IDispatch by DispId and its members must keep matching the type library.
+	/// reached through its vtable or through IDispatch by DispId, and its members must keep
+	/// matching the type library.
 	/// </summary>
 	[TypeLibType(((short)(4160)))]
 	[Guid("4F7E31D1-E98F-4A84-A1E6-79FE2D2E718A")]
@@ -13,7 +14,7 @@ namespace FastReport {
 		
 		/// <summary>
 		/// The DispId on each property and on each accessor must equal the library's dispatch id.
-		/// Reordering members in this file does not change binding, but changing a number does.
+		/// Reordering members moves their vtable slots, and changing a number breaks late binding.
 		/// </summary>
 		[DispId(101)]
 		int Color {

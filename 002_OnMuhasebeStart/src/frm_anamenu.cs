@@ -102,8 +102,8 @@ namespace OnMuhasebeStart
 
         private void frm_anamenu_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // label1 is a hidden flag. "1" means the exit was already confirmed from the menu, so
-            // this second question is skipped.
+            // label1 is a hidden flag. "1" means the exit was already confirmed, from the menu or
+            // by this question before FormClosed's Application.Exit, so a second question is skipped.
             if (label1.Text != "1")
             {
                 DialogResult Sonuc = MessageBox.Show("Programı kapatmak istediğinizden emin misiniz", "Çıkış Onayı", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -117,7 +117,8 @@ namespace OnMuhasebeStart
         private void frm_anamenu_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Closing the main window ends the whole application, including any other open
-            // windows.
+            // windows. Application.Exit raises FormClosing again, and the flag keeps it from asking.
+            label1.Text = "1";
             Application.Exit();
         }
         protected override void WndProc(ref Message m)
