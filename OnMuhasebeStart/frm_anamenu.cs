@@ -53,7 +53,7 @@ namespace OnMuhasebeStart
             }
         }
 
-        private void hesaplarToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void hesaplarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (Application.OpenForms["frm_hesaplar"] != null)
             {
@@ -255,7 +255,7 @@ namespace OnMuhasebeStart
 
 
                     frm_firma_bilgileri frm3 = new frm_firma_bilgileri();
-                    frm_anamenu frms = Application.OpenForms["frm_anamenu"] as frm_anamenu; ;
+                    frm_anamenu frms = Application.OpenForms["frm_anamenu"] as frm_anamenu;
                     frm3.MdiParent = frms;
                     frm3.Show();
 
@@ -268,7 +268,7 @@ namespace OnMuhasebeStart
             frm2.label2.Text = "  " + fonksiyonlar.firma_adi;
         }
 
-        private void lisanslamaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void hakkındaToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
             if (Application.OpenForms["frm_hakkinda"] != null)
@@ -316,7 +316,7 @@ namespace OnMuhasebeStart
 
 
                 frm_firma_bilgileri frm3 = new frm_firma_bilgileri();
-                frm_anamenu frms = Application.OpenForms["frm_anamenu"] as frm_anamenu; ;
+                frm_anamenu frms = Application.OpenForms["frm_anamenu"] as frm_anamenu;
                 frm3.MdiParent = frms;
                 frm3.Show();
 
