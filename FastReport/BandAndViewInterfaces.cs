@@ -3,11 +3,10 @@ namespace FastReport {
 	
 	
 	/// <summary>
-	/// TypeLibType 4160 is the flag combination FDispatchable | FDual, so every interface here is
-	/// reached through its vtable or through IDispatch by DispId, and its members must keep
-	/// matching the type library.
+	/// Every interface here is FDispatchable | FDual, so it is reached through its vtable or
+	/// through IDispatch by DispId, and its members must keep matching the type library.
 	/// </summary>
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("4F7E31D1-E98F-4A84-A1E6-79FE2D2E718A")]
 	[ComImport()]
 	public interface IfrxFrame {
@@ -80,7 +79,7 @@ namespace FastReport {
 		}
 	}
 	
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("40F49139-622B-430C-8445-93158BBA2447")]
 	[ComImport()]
 	public interface IfrxGroupFooter {
@@ -99,7 +98,7 @@ namespace FastReport {
 		}
 	}
 	
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("9825DF22-D013-4BB7-9886-3C238B6FBA33")]
 	[ComImport()]
 	public interface IfrxGroupHeader {
@@ -147,7 +146,7 @@ namespace FastReport {
 		}
 	}
 	
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("D922C4B0-760B-4941-99F6-1D7C74C2F9CF")]
 	[ComImport()]
 	public interface IfrxHeader {
@@ -166,7 +165,7 @@ namespace FastReport {
 		}
 	}
 	
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("92470397-33BB-4BC2-BB61-D9DFC3104935")]
 	[ComImport()]
 	public interface IfrxHighlight {
@@ -199,7 +198,7 @@ namespace FastReport {
 		}
 	}
 	
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("EFDC52E3-63D4-475A-93DD-6ACC8CEEA7FC")]
 	[ComImport()]
 	public interface IfrxMemoView {
@@ -525,7 +524,7 @@ namespace FastReport {
 		}
 	}
 	
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("FAA41972-B0B1-4E70-BEA9-F9373C0B6F1A")]
 	[ComImport()]
 	public interface IfrxOLEView {
@@ -558,7 +557,7 @@ namespace FastReport {
 		}
 	}
 	
-	[TypeLibType(((short)(4160)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("37585ADA-EE55-4E9D-AF49-E178E61D3BAE")]
 	[ComImport()]
 	public interface IfrxPage {

@@ -12,7 +12,7 @@ namespace FastReport
     /// </summary>
     [ComImport()]
     [Guid("86CF96D6-96D6-49B7-B4D2-01965CAC9D9E")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IfrxPageFooter
     {
         

@@ -10,7 +10,7 @@ namespace FastReport
     /// </summary>
     [ComImport()]
     [Guid("F8E3FD7A-B468-4125-8CC5-7EE78A1F7828")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IfrxPageHeader
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace FastReport
     [ComImport()]
     [Guid("C83EA17E-FA3E-467B-A9D6-11D94CF68F79")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    [TypeLibType(((short)(256)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IfrxParamItem
     {
         

@@ -10,7 +10,7 @@ namespace FastReport
     /// </summary>
     [ComImport()]
     [Guid("681EFCCC-AE92-4092-A40A-42EED8E8AE79")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IfrxPictureView
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace FastReport
     /// <summary>
     /// Base interface for engine plugins, exposing only their kind.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("3DDF5594-CFA2-47EB-BB59-9672810A89AC")]
     [ComImport()]
     public interface IfrxPlugin

@@ -9,7 +9,7 @@ namespace FastReport
     /// Preview window control. DispIds 201-203 are the window options, and 204-230 cover paging,
     /// file and view operations.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("8E5A0B80-44B2-4D7B-AA6B-B3776D2D7517")]
     [ComImport()]
     public interface IfrxPreview

@@ -11,7 +11,7 @@ namespace FastReport
     /// Outgoing event interface, dispatch-only. The engine calls these members by DispId when the
     /// matching events happen.
     /// </summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("59D18FCE-8387-4B98-B72E-E5C53AB6575A")]
     [ComImport()]

@@ -12,7 +12,7 @@ namespace FastReport
     /// </summary>
     [ComImport()]
     [Guid("F56E0D51-12E4-46B7-B8BC-4864F8160CBF")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IfrxPreviewX
     {
         /// <summary>

@@ -4,13 +4,13 @@ namespace FastReport
 #pragma warning disable 1591
 
     /// <summary>
-    /// COM interop view of the scripting interface. TypeLibType 4160 combines the dual and
+    /// COM interop view of the scripting interface. Its TypeLibType combines the dual and
     /// dispatchable flags, so calls may bind through the vtable or through IDispatch by DispId. The
     /// member order here sets the vtable slots and must match the type library.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("793C3967-4D36-4834-9373-837C923298E9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IfsScript
     {
         
@@ -78,12 +78,12 @@ namespace FastReport
 #pragma warning restore 1591
 
     /// <summary>
-    /// Coclass that the runtime creates through its CLSID. TypeLibType 2 marks it as creatable.
+    /// Coclass that the runtime creates through its CLSID. FCanCreate marks it as creatable.
     /// ClassInterfaceType.None means only the listed interfaces are exposed.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("93915C68-EC6A-46D2-A417-8E70474D6278")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TFastScriptClass : FastReport.IfsScript, FastReport.TFastScript
     {

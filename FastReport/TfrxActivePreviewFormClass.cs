@@ -4,12 +4,12 @@ namespace FastReport
 #pragma warning disable 1591
 
     /// <summary>
-    /// TypeLibType 34 adds the control flag to the creatable flag. ComSourceInterfaces wires the
+    /// Its TypeLibType adds the control flag to the creatable flag. ComSourceInterfaces wires the
     /// event interface; the double NUL terminates the list.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("9207E7EB-4CE3-40E1-8A5A-77C43DA9F503")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FastReport.IfrxActivePreviewFormEvents\0\0")]
     public class TfrxActivePreviewFormClass : FastReport.IfrxActivePreviewForm, FastReport.TfrxActivePreviewForm, FastReport.IfrxActivePreviewFormEvents_Event

@@ -6,7 +6,7 @@ namespace FastReport
 #pragma warning disable 1591
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("618083D7-9448-4212-9BA1-E0BF1FA8BB5E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TfrxDispatchableComponentClass : FastReport.IfrxComponent, FastReport.TfrxDispatchableComponent
     {

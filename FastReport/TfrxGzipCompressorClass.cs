@@ -6,7 +6,7 @@ namespace FastReport
 #pragma warning disable 1591
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("DF2931ED-5A8B-43E4-A277-6EC7083B3431")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TfrxGzipCompressorClass : FastReport.IfrxCustomCompressor, FastReport.TfrxGzipCompressor
     {

@@ -7,7 +7,7 @@ namespace FastReport
 #pragma warning disable 1591
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("03130D57-85DE-4146-9A54-78F42B5EA58E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FastReport.IfrxPreviewEvents\0\0")]
     public class TfrxPreviewXClass : FastReport.IfrxPreviewX, FastReport.TfrxPreviewX, FastReport.IfrxPreviewEvents_Event
