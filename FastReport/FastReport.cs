@@ -53,7 +53,7 @@ namespace FastReport
             // FindConnectionPoint reports failure by throwing. When it does, neither field is set,
             // the provider stays uninitialized, and the exception reaches the caller of add.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // The list is created together with the connection point, so the two are always null
             // together or set together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -1041,7 +1041,7 @@ namespace FastReport
             17,
             132});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
